@@ -2,12 +2,13 @@ using System.Diagnostics;
 using System.Resources;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Markup;
 using System.Windows.Navigation;
 using Microsoft.Phone.Controls;
 using Microsoft.Phone.Shell;
 using Wellavan.Controls;
 using System.Windows.Controls.Primitives;
+using System.Xml.Linq;
+using NorteTia;
 
 namespace Wellavan
 {
@@ -54,6 +55,13 @@ namespace Wellavan
         // This code will not execute when the application is reactivated
         private void Application_Launching(object sender, LaunchingEventArgs e)
         {
+            // A new phone has no RSS list yet: write the default one for RSSManagement to read.
+            FileManager file = new FileManager();
+            if (!file.IsFileExsit("Profile\\RSS.xml"))
+            {
+                file.CreateDir("Profile");
+                file.SaveXML("Profile\\RSS.xml", XDocument.Parse(Global.GetFile("RSS")));
+            }
         }
 
         // Code to execute when the application is activated (brought to foreground)

@@ -6,9 +6,7 @@ using System.Windows.Controls;
 using Microsoft.Phone.Controls;
 using Microsoft.Phone.Shell;
 using System.ComponentModel;
-using System.Windows.Media.Animation;
 using Microsoft.Phone.Tasks;
-using System.Windows.Resources;
 using System.ServiceModel;
 using System.Xml.Linq;
 namespace Wellavan

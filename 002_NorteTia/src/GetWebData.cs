@@ -32,9 +32,8 @@ namespace NorteTia
              
              Stream streamReader = webResponse.GetResponseStream();
              StreamReader sr = new StreamReader(streamReader);
-             // Only the first line of the body is passed on; the response and reader are never
-             // closed here.
-             string result=sr.ReadLine();
+             // The whole body is passed on; the response and reader are never closed here.
+             string result=sr.ReadToEnd();
              // An unsubscribed event is null here and throws; an exception in the callback is not
              // caught by GetString.
              this.DataReturnHandler(result);

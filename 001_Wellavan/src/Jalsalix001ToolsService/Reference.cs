@@ -21,6 +21,9 @@ namespace Wellavan.Jalsalix001ToolsService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int WarrowField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string XMLContentField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -66,6 +69,19 @@ namespace Wellavan.Jalsalix001ToolsService {
                 if ((this.WarrowField.Equals(value) != true)) {
                     this.WarrowField = value;
                     this.RaisePropertyChanged("Warrow");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string XMLContent {
+            get {
+                return this.XMLContentField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.XMLContentField, value) != true)) {
+                    this.XMLContentField = value;
+                    this.RaisePropertyChanged("XMLContent");
                 }
             }
         }
@@ -346,22 +362,34 @@ namespace Wellavan.Jalsalix001ToolsService {
         private string provinceField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string localField;
+        private string CityNameField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string phoneNumField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string typeField;
+        private string NumTypeField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string zipField;
+        private string ZipCodeField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string areaCodeField;
+        private string AreaCodeField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int typeIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string LuckyField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string FiveTypeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string PersonalityField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string LuckyDetailField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -387,14 +415,14 @@ namespace Wellavan.Jalsalix001ToolsService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string local {
+        public string CityName {
             get {
-                return this.localField;
+                return this.CityNameField;
             }
             set {
-                if ((object.ReferenceEquals(this.localField, value) != true)) {
-                    this.localField = value;
-                    this.RaisePropertyChanged("local");
+                if ((object.ReferenceEquals(this.CityNameField, value) != true)) {
+                    this.CityNameField = value;
+                    this.RaisePropertyChanged("CityName");
                 }
             }
         }
@@ -413,40 +441,40 @@ namespace Wellavan.Jalsalix001ToolsService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string type {
+        public string NumType {
             get {
-                return this.typeField;
+                return this.NumTypeField;
             }
             set {
-                if ((object.ReferenceEquals(this.typeField, value) != true)) {
-                    this.typeField = value;
-                    this.RaisePropertyChanged("type");
+                if ((object.ReferenceEquals(this.NumTypeField, value) != true)) {
+                    this.NumTypeField = value;
+                    this.RaisePropertyChanged("NumType");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string zip {
+        public string ZipCode {
             get {
-                return this.zipField;
+                return this.ZipCodeField;
             }
             set {
-                if ((object.ReferenceEquals(this.zipField, value) != true)) {
-                    this.zipField = value;
-                    this.RaisePropertyChanged("zip");
+                if ((object.ReferenceEquals(this.ZipCodeField, value) != true)) {
+                    this.ZipCodeField = value;
+                    this.RaisePropertyChanged("ZipCode");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string areaCode {
+        public string AreaCode {
             get {
-                return this.areaCodeField;
+                return this.AreaCodeField;
             }
             set {
-                if ((object.ReferenceEquals(this.areaCodeField, value) != true)) {
-                    this.areaCodeField = value;
-                    this.RaisePropertyChanged("areaCode");
+                if ((object.ReferenceEquals(this.AreaCodeField, value) != true)) {
+                    this.AreaCodeField = value;
+                    this.RaisePropertyChanged("AreaCode");
                 }
             }
         }
@@ -460,6 +488,58 @@ namespace Wellavan.Jalsalix001ToolsService {
                 if ((this.typeIdField.Equals(value) != true)) {
                     this.typeIdField = value;
                     this.RaisePropertyChanged("typeId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Lucky {
+            get {
+                return this.LuckyField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.LuckyField, value) != true)) {
+                    this.LuckyField = value;
+                    this.RaisePropertyChanged("Lucky");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string FiveType {
+            get {
+                return this.FiveTypeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.FiveTypeField, value) != true)) {
+                    this.FiveTypeField = value;
+                    this.RaisePropertyChanged("FiveType");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Personality {
+            get {
+                return this.PersonalityField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PersonalityField, value) != true)) {
+                    this.PersonalityField = value;
+                    this.RaisePropertyChanged("Personality");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string LuckyDetail {
+            get {
+                return this.LuckyDetailField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.LuckyDetailField, value) != true)) {
+                    this.LuckyDetailField = value;
+                    this.RaisePropertyChanged("LuckyDetail");
                 }
             }
         }
@@ -485,13 +565,13 @@ namespace Wellavan.Jalsalix001ToolsService {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string areaStringField;
+        private string CityField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string bornField;
+        private string BirthdayField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string genderField;
+        private string SexField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string ageField;
@@ -513,40 +593,40 @@ namespace Wellavan.Jalsalix001ToolsService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string areaString {
+        public string City {
             get {
-                return this.areaStringField;
+                return this.CityField;
             }
             set {
-                if ((object.ReferenceEquals(this.areaStringField, value) != true)) {
-                    this.areaStringField = value;
-                    this.RaisePropertyChanged("areaString");
+                if ((object.ReferenceEquals(this.CityField, value) != true)) {
+                    this.CityField = value;
+                    this.RaisePropertyChanged("City");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string born {
+        public string Birthday {
             get {
-                return this.bornField;
+                return this.BirthdayField;
             }
             set {
-                if ((object.ReferenceEquals(this.bornField, value) != true)) {
-                    this.bornField = value;
-                    this.RaisePropertyChanged("born");
+                if ((object.ReferenceEquals(this.BirthdayField, value) != true)) {
+                    this.BirthdayField = value;
+                    this.RaisePropertyChanged("Birthday");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string gender {
+        public string Sex {
             get {
-                return this.genderField;
+                return this.SexField;
             }
             set {
-                if ((object.ReferenceEquals(this.genderField, value) != true)) {
-                    this.genderField = value;
-                    this.RaisePropertyChanged("gender");
+                if ((object.ReferenceEquals(this.SexField, value) != true)) {
+                    this.SexField = value;
+                    this.RaisePropertyChanged("Sex");
                 }
             }
         }
@@ -617,13 +697,22 @@ namespace Wellavan.Jalsalix001ToolsService {
         private string ContentField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<System.DateTime> DateField;
+        private System.DateTime PublishDateField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string IDField;
+        private string _idField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string guidField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TitleField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string AuthorField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Collections.ObjectModel.ObservableCollection<byte[]> IMGListField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -662,27 +751,27 @@ namespace Wellavan.Jalsalix001ToolsService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.DateTime> Date {
+        public System.DateTime PublishDate {
             get {
-                return this.DateField;
+                return this.PublishDateField;
             }
             set {
-                if ((this.DateField.Equals(value) != true)) {
-                    this.DateField = value;
-                    this.RaisePropertyChanged("Date");
+                if ((this.PublishDateField.Equals(value) != true)) {
+                    this.PublishDateField = value;
+                    this.RaisePropertyChanged("PublishDate");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string ID {
+        public string _id {
             get {
-                return this.IDField;
+                return this._idField;
             }
             set {
-                if ((object.ReferenceEquals(this.IDField, value) != true)) {
-                    this.IDField = value;
-                    this.RaisePropertyChanged("ID");
+                if ((object.ReferenceEquals(this._idField, value) != true)) {
+                    this._idField = value;
+                    this.RaisePropertyChanged("_id");
                 }
             }
         }
@@ -696,6 +785,45 @@ namespace Wellavan.Jalsalix001ToolsService {
                 if ((object.ReferenceEquals(this.guidField, value) != true)) {
                     this.guidField = value;
                     this.RaisePropertyChanged("guid");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Title {
+            get {
+                return this.TitleField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TitleField, value) != true)) {
+                    this.TitleField = value;
+                    this.RaisePropertyChanged("Title");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Author {
+            get {
+                return this.AuthorField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.AuthorField, value) != true)) {
+                    this.AuthorField = value;
+                    this.RaisePropertyChanged("Author");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.ObjectModel.ObservableCollection<byte[]> IMGList {
+            get {
+                return this.IMGListField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IMGListField, value) != true)) {
+                    this.IMGListField = value;
+                    this.RaisePropertyChanged("IMGList");
                 }
             }
         }
@@ -724,16 +852,19 @@ namespace Wellavan.Jalsalix001ToolsService {
         private string ClientIPField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string CommentField;
+        private string ContentField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<System.DateTime> PostTimeField;
+        private System.Nullable<System.DateTime> PublistDateField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string guidField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string interestingField;
+        private string InterestIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string AuthorNameField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -758,28 +889,28 @@ namespace Wellavan.Jalsalix001ToolsService {
             }
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute(Name="Comment")]
-        public string Comment1 {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Content {
             get {
-                return this.CommentField;
+                return this.ContentField;
             }
             set {
-                if ((object.ReferenceEquals(this.CommentField, value) != true)) {
-                    this.CommentField = value;
-                    this.RaisePropertyChanged("Comment1");
+                if ((object.ReferenceEquals(this.ContentField, value) != true)) {
+                    this.ContentField = value;
+                    this.RaisePropertyChanged("Content");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.DateTime> PostTime {
+        public System.Nullable<System.DateTime> PublistDate {
             get {
-                return this.PostTimeField;
+                return this.PublistDateField;
             }
             set {
-                if ((this.PostTimeField.Equals(value) != true)) {
-                    this.PostTimeField = value;
-                    this.RaisePropertyChanged("PostTime");
+                if ((this.PublistDateField.Equals(value) != true)) {
+                    this.PublistDateField = value;
+                    this.RaisePropertyChanged("PublistDate");
                 }
             }
         }
@@ -798,14 +929,27 @@ namespace Wellavan.Jalsalix001ToolsService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string interesting {
+        public string InterestId {
             get {
-                return this.interestingField;
+                return this.InterestIdField;
             }
             set {
-                if ((object.ReferenceEquals(this.interestingField, value) != true)) {
-                    this.interestingField = value;
-                    this.RaisePropertyChanged("interesting");
+                if ((object.ReferenceEquals(this.InterestIdField, value) != true)) {
+                    this.InterestIdField = value;
+                    this.RaisePropertyChanged("InterestId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string AuthorName {
+            get {
+                return this.AuthorNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.AuthorNameField, value) != true)) {
+                    this.AuthorNameField = value;
+                    this.RaisePropertyChanged("AuthorName");
                 }
             }
         }
@@ -898,6 +1042,215 @@ namespace Wellavan.Jalsalix001ToolsService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetWeatherCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetWeatherCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Weather Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((Weather)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetAstroCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetAstroCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Astro Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((Astro)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetPhonePositionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetPhonePositionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public PhoneNumInfo Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((PhoneNumInfo)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetIDInformationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetIDInformationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public IDInfo Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((IDInfo)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetIPInfoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetIPInfoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class CheckServerStatusCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public CheckServerStatusCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class AddInterestingCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public AddInterestingCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetInteretingListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetInteretingListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<Interestings> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((System.Collections.ObjectModel.ObservableCollection<Interestings>)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetInterestListForMobileCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetInterestListForMobileCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<Interestings> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((System.Collections.ObjectModel.ObservableCollection<Interestings>)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetInterestingCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetInterestingCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Interestings Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((Interestings)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetCommentByInterestingIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetCommentByInterestingIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<Comment> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((System.Collections.ObjectModel.ObservableCollection<Comment>)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class Jalsalix001ToolsServiceClient : System.ServiceModel.ClientBase<Wellavan.Jalsalix001ToolsService.IJalsalix001ToolsService>, Wellavan.Jalsalix001ToolsService.IJalsalix001ToolsService {
         
         private BeginOperationDelegate onBeginGetWeatherDelegate;
@@ -984,23 +1337,32 @@ namespace Wellavan.Jalsalix001ToolsService {
         
         private System.Threading.SendOrPostCallback onCloseCompletedDelegate;
         
-        public Jalsalix001ToolsServiceClient() {
-        }
-        
-        public Jalsalix001ToolsServiceClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public Jalsalix001ToolsServiceClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public Jalsalix001ToolsServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+        public Jalsalix001ToolsServiceClient() : 
+                base(GetBindingForEndpoint(), GetEndpointAddress()) {
         }
         
         public Jalsalix001ToolsServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
+        }
+        
+        private static System.Xml.Linq.XElement GetClientConfig(string elementName) {
+            using (System.IO.Stream stream = typeof(Jalsalix001ToolsServiceClient).Assembly.GetManifestResourceStream("ServiceReferences.ClientConfig")) {
+                return System.Linq.Enumerable.First(System.Xml.Linq.XDocument.Load(stream).Descendants(elementName));
+            }
+        }
+        
+        private static System.ServiceModel.Channels.Binding GetBindingForEndpoint() {
+            System.Xml.Linq.XElement config = GetClientConfig("binding");
+            System.ServiceModel.BasicHttpBinding binding = new System.ServiceModel.BasicHttpBinding();
+            binding.MaxBufferSize = int.Parse(config.Attribute("maxBufferSize").Value);
+            binding.MaxReceivedMessageSize = long.Parse(config.Attribute("maxReceivedMessageSize").Value);
+            // The phone's binding sets no reader quotas, so the photos' byte arrays pass.
+            binding.ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max;
+            return binding;
+        }
+        
+        private static System.ServiceModel.EndpointAddress GetEndpointAddress() {
+            return new System.ServiceModel.EndpointAddress(GetClientConfig("endpoint").Attribute("address").Value);
         }
         
         public System.Net.CookieContainer CookieContainer {
