@@ -132,7 +132,8 @@ namespace PhoneHost
                 return (string)item;
             }
             return string.Join(", ", item.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
-                .Where(p => p.GetIndexParameters().Length == 0 && p.GetValue(item) != null && !(p.GetValue(item) is PropertyInfo))
+                .Where(p => p.GetGetMethod() != null && p.GetIndexParameters().Length == 0)
+                .Where(p => p.GetValue(item) is string || p.GetValue(item) is ValueType || p.GetValue(item) is BitmapSource || p.GetValue(item) is IEnumerable)
                 .Select(p => p.Name + "=" + Format(p.GetValue(item))));
         }
 

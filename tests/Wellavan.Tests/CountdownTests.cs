@@ -14,14 +14,19 @@ namespace Wellavan.Tests
             return Device.Get(() => new[] { "tbxHour", "tbxMinute", "tbxSecond", "btnStart", "btnReset" }.All(n => Device.Find<Control>(n).IsEnabled));
         }
 
-        [Fact]
-        public void ThreeSecondsCountDownWithTheInputsDisabled()
+        private static void Type(string hour, string minute, string second)
         {
             Phone.Start();
             Phone.Open("btnCountdown", "Countdown");
-            Device.Type("tbxHour", "0");
-            Device.Type("tbxMinute", "0");
-            Device.Type("tbxSecond", "3");
+            Device.Type("tbxHour", hour);
+            Device.Type("tbxMinute", minute);
+            Device.Type("tbxSecond", second);
+        }
+
+        [Fact]
+        public void ThreeSecondsCountDownWithTheInputsDisabled()
+        {
+            Type("0", "0", "3");
             Device.Tap("btnStart");
             Assert.False(Device.Get(() => Device.Find<TextBox>("tbxHour").IsEnabled || Device.Find<Button>("btnStart").IsEnabled));
 
@@ -45,9 +50,7 @@ namespace Wellavan.Tests
         [InlineData("一")]
         public void AnEmptyOrNonNumericFieldIsRefused(string second)
         {
-            Phone.Start();
-            Phone.Open("btnCountdown", "Countdown");
-            Device.Type("tbxSecond", second);
+            Type("0", "0", second);
             Device.Tap("btnStart");
             Assert.Equal(new[] { "时间设置有问题" }, Device.Get(() => Device.Messages.ToArray()));
             Assert.True(InputsEnabled());
@@ -56,11 +59,7 @@ namespace Wellavan.Tests
         [Fact]
         public void ResetPutsAllThreeFieldsBackToZero()
         {
-            Phone.Start();
-            Phone.Open("btnCountdown", "Countdown");
-            Device.Type("tbxHour", "5");
-            Device.Type("tbxMinute", "6");
-            Device.Type("tbxSecond", "7");
+            Type("5", "6", "7");
             Device.Tap("btnReset");
             Assert.Equal(new[] { "00", "00", "00" }, new[] { "tbxHour", "tbxMinute", "tbxSecond" }.Select(Phone.Text));
         }
