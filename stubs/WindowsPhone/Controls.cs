@@ -144,9 +144,7 @@ namespace System.Windows.Controls
         public bool Remove(object item)
         {
             CheckOwn();
-            bool removed = own.Remove(item);
-            (owner as Selector)?.OnItemRemoved(item);
-            return removed;
+            return own.Remove(item);
         }
 
         public IEnumerator<object> GetEnumerator()
@@ -209,14 +207,6 @@ namespace System.Windows.Controls.Primitives
         internal override void OnItemsSourceChanged()
         {
             SelectedItem = null;
-        }
-
-        internal void OnItemRemoved(object item)
-        {
-            if (Equals(item, selectedItem))
-            {
-                SelectedItem = null;
-            }
         }
     }
 

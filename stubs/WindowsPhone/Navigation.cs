@@ -34,28 +34,16 @@ namespace System.Windows.Navigation
 
     public class NavigationEventArgs : EventArgs
     {
-        internal NavigationEventArgs(object content, Uri uri)
-        {
-            Content = content;
-            Uri = uri;
-        }
-
-        public object Content { get; }
-
-        public Uri Uri { get; }
     }
 
     public class NavigationFailedEventArgs : EventArgs
     {
-        internal NavigationFailedEventArgs(Exception exception, Uri uri)
+        internal NavigationFailedEventArgs(Exception exception)
         {
             Exception = exception;
-            Uri = uri;
         }
 
         public Exception Exception { get; }
-
-        public Uri Uri { get; }
 
         public bool Handled { get; set; }
     }
@@ -98,7 +86,7 @@ namespace Microsoft.Phone.Controls
                 }
                 catch (Exception ex)
                 {
-                    NavigationFailedEventArgs failed = new NavigationFailedEventArgs(ex, source);
+                    NavigationFailedEventArgs failed = new NavigationFailedEventArgs(ex);
                     NavigationFailed?.Invoke(this, failed);
                     if (!failed.Handled)
                     {
@@ -110,21 +98,21 @@ namespace Microsoft.Phone.Controls
                 {
                     backStack.Push(current);
                 }
-                Show(page, source);
+                Show(page);
             });
             return true;
         }
 
         public void GoBack()
         {
-            Dispatcher.BeginInvoke(() => Show(backStack.Pop(), null));
+            Dispatcher.BeginInvoke(() => Show(backStack.Pop()));
         }
 
-        private void Show(PhoneApplicationPage page, Uri uri)
+        private void Show(PhoneApplicationPage page)
         {
             page.NavigationService = NavigationService;
             Content = page;
-            Navigated?.Invoke(this, new NavigationEventArgs(page, uri));
+            Navigated?.Invoke(this, new NavigationEventArgs());
             foreach (FrameworkElement element in Device.Elements(page))
             {
                 element.RaiseLoaded();

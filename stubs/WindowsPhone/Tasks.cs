@@ -23,8 +23,6 @@ namespace Microsoft.Phone.Tasks
     public class PhotoResult : TaskEventArgs
     {
         public Stream ChosenPhoto { get; set; }
-
-        public string OriginalFileName { get; set; }
     }
 
     public class PhoneNumberResult : TaskEventArgs
@@ -56,7 +54,7 @@ namespace Microsoft.Phone.Tasks
             {
                 return new PhotoResult { TaskResult = TaskResult.Cancel };
             }
-            return new PhotoResult { TaskResult = TaskResult.OK, ChosenPhoto = new MemoryStream(File.ReadAllBytes(file)), OriginalFileName = file };
+            return new PhotoResult { TaskResult = TaskResult.OK, ChosenPhoto = new MemoryStream(File.ReadAllBytes(file)) };
         }
     }
 

@@ -10,17 +10,10 @@ namespace System.Windows.Threading
         internal static readonly Dispatcher UI = new Dispatcher();
 
         private readonly BlockingCollection<Action> queue = new BlockingCollection<Action>();
-        private readonly Thread thread;
 
         private Dispatcher()
         {
-            thread = new Thread(Run) { IsBackground = true, Name = "UI" };
-            thread.Start();
-        }
-
-        public bool CheckAccess()
-        {
-            return Thread.CurrentThread == thread;
+            new Thread(Run) { IsBackground = true, Name = "UI" }.Start();
         }
 
         public void BeginInvoke(Action a)
@@ -43,11 +36,6 @@ namespace System.Windows.Threading
             public override void Post(SendOrPostCallback d, object state)
             {
                 UI.BeginInvoke(() => d(state));
-            }
-
-            public override SynchronizationContext CreateCopy()
-            {
-                return this;
             }
         }
     }

@@ -94,10 +94,6 @@ namespace WindowsPhone
             {
                 converted = Enum.Parse(type, value);
             }
-            else if (type == typeof(Uri))
-            {
-                converted = new Uri(value, UriKind.RelativeOrAbsolute);
-            }
             else if (type != typeof(object) && type != typeof(string))
             {
                 converted = Convert.ChangeType(value, type, CultureInfo.InvariantCulture);

@@ -1356,8 +1356,6 @@ namespace Wellavan.Jalsalix001ToolsService {
             System.ServiceModel.BasicHttpBinding binding = new System.ServiceModel.BasicHttpBinding();
             binding.MaxBufferSize = int.Parse(config.Attribute("maxBufferSize").Value);
             binding.MaxReceivedMessageSize = long.Parse(config.Attribute("maxReceivedMessageSize").Value);
-            // The phone's binding sets no reader quotas, so the photos' byte arrays pass.
-            binding.ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max;
             return binding;
         }
         
