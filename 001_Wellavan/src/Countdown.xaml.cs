@@ -101,6 +101,7 @@ namespace Wellavan
             SoundEffect sound = SoundEffect.FromStream(str);
             // XNA audio needs FrameworkDispatcher.Update to be pumped outside an XNA game loop.
             FrameworkDispatcher.Update();
+            sound.Play();
         }
 
 

@@ -28,9 +28,13 @@ namespace Wellavan
         int CommentStart = 0;
         Jalsalix001ToolsServiceClient client = new Jalsalix001ToolsServiceClient();
         List<Stream> StreamList = new List<Stream>();
+        // Made with the page and its handler attached here, as the phone asks of a chooser, so that a
+        // photo picked while the app was tombstoned still reaches picTask_Completed.
+        PhotoChooserTask picTask = new PhotoChooserTask();
         public Interesting()
         {
             InitializeComponent();
+            picTask.Completed += new EventHandler<PhotoResult>(picTask_Completed);
             pvtList.SelectionChanged += new SelectionChangedEventHandler(pvtList_SelectionChanged);
             client.GetInterestingCompleted += new EventHandler<GetInterestingCompletedEventArgs>(client_GetInterestingCompleted);
             client.AddInterestingCompleted += new EventHandler<AddInterestingCompletedEventArgs>(client_AddInterestingCompleted);
@@ -61,8 +65,8 @@ namespace Wellavan
             // cast fails.
             if (start != 0)
             {
-                // After a submit, ItemsSource is null while start is 0, so this branch is skipped
-                // and a new collection is built.
+                // After a successful submit, ItemsSource is null while start is 0, so this branch
+                // is skipped and a new collection is built.
                 listitems = (ObservableCollection<InterestingItem>)lbInterestingList.ItemsSource;
             }
             lists.ToList().ForEach(p =>
@@ -90,6 +94,7 @@ namespace Wellavan
                 {
                     MessageBox.Show("请检查网络");
                 }
+                hlbSubmitComment.IsEnabled = true;
                 return;
             }
             MessageBox.Show("评论成功");
@@ -99,7 +104,7 @@ namespace Wellavan
             CommentStart = 0;
             LoadComment();
             // The button was disabled in the submit handler to block double posting; it is
-            // re-enabled only on success, so after an error it stays disabled.
+            // re-enabled once the reply has come, after an error as well.
             this.Dispatcher.BeginInvoke(() =>
             {
                 hlbSubmitComment.IsEnabled = true;
@@ -150,11 +155,15 @@ namespace Wellavan
         private void miReturnList_Click(object sender, EventArgs e)
         {
             pvtList.SelectedIndex = 0;
+            start = 0;
             LoadList();
         }
 
         private void LayoutRoot_Loaded(object sender, RoutedEventArgs e)
         {
+            // Loaded comes again each time the page is shown, so the list is loaded from the first
+            // page rather than appending the current page again.
+            start = 0;
             LoadList();
         }
         private void StackPanel_Tap(object sender, System.Windows.Input.GestureEventArgs e)
@@ -232,10 +241,6 @@ namespace Wellavan
                     ImportPic();
                     break;
                 case "提交":
-                    // The list is reset before the upload so that the reload after a successful
-                    // submit starts again from the first page.
-                    start = 0;//要加载第一页
-                    lbInterestingList.ItemsSource = null;//设置为空，要从头加载
                     UpdateArticle();
                     break;
                 case "放弃":
@@ -320,12 +325,14 @@ namespace Wellavan
             ClearEditor();
             //重新加载数据
             pvtList.SelectedIndex = 0;
+            // The list is reset only after a successful upload, so a failed submit leaves the list
+            // and its paging as they were.
+            start = 0;//要加载第一页
+            lbInterestingList.ItemsSource = null;//设置为空，要从头加载
             LoadList();
         }
         void ImportPic()
         {
-            var picTask = new PhotoChooserTask();
-            picTask.Completed += new EventHandler<PhotoResult>(picTask_Completed);
             picTask.Show();
         }
 
@@ -358,6 +365,8 @@ namespace Wellavan
                 if (spPicList.Children.Count == 5)
                 {
                     MessageBox.Show("最多可以添加5张图片");
+                    stream.Dispose();
+                    e.ChosenPhoto.Dispose();
                     return;
                 }
                 StreamList.Add(stream);
@@ -380,6 +389,7 @@ namespace Wellavan
             spPicList.Children.Clear();
             // Clears the pending upload streams together with their previews so that the next post
             // does not resend old photos.
+            StreamList.ForEach(s => s.Dispose());
             StreamList.Clear();
         }
 
@@ -425,9 +435,9 @@ namespace Wellavan
 
         private void hlbMoreComment_Click(object sender, RoutedEventArgs e)
         {
-            // The step here is 10 while LoadComment asks for 20 rows, and each reply replaces the
-            // comment list rather than appending to it.
-            CommentStart += 10;
+            // Steps by the 20 rows that LoadComment asks for; each reply replaces the comment list
+            // rather than appending to it.
+            CommentStart += 20;
             LoadComment();
         }
     }

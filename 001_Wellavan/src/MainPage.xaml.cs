@@ -69,15 +69,29 @@ namespace Wellavan
         {
             GetWebData web = new GetWebData();
             web.DataReturnHandler += new GetWebData.OnDataReturned(web_DataReturnHandler);
-            web.GetString(Url);
+            try
+            {
+                web.GetString(Url);
+            }
+            catch
+            {
+                MessageBox.Show("有错误发生");
+            }
         }
 
         void web_DataReturnHandler(string ReturnData)
         {
-            // GetWebData answers on a background thread.
+            // GetWebData answers on a background thread, with null when nothing could be read.
             this.Dispatcher.BeginInvoke(() =>
             {
-                lbxRSS.ItemsSource = new RSSLib().GetAll(ReturnData);
+                try
+                {
+                    lbxRSS.ItemsSource = new RSSLib().GetAll(ReturnData);
+                }
+                catch
+                {
+                    MessageBox.Show("有错误发生");
+                }
             });
         }
     }

@@ -123,9 +123,8 @@ namespace NorteTia
                 XDocument xdoc;
                 using (IsolatedStorageFile isStore = IsolatedStorageFile.GetUserStoreForApplication())
                 {
-                    // OpenOrCreate creates an empty file when none exists; parsing that empty
-                    // content throws and null is returned.
-                    using (IsolatedStorageFileStream isfs = isStore.OpenFile(filePath, System.IO.FileMode.OpenOrCreate, FileAccess.ReadWrite))
+                    // Open creates nothing: a missing file throws and null is returned.
+                    using (IsolatedStorageFileStream isfs = isStore.OpenFile(filePath, System.IO.FileMode.Open, FileAccess.ReadWrite))
                     {
                         isfs.Position = 0;
                         StreamReader sr = new StreamReader(isfs);

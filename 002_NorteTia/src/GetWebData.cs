@@ -28,15 +28,25 @@ namespace NorteTia
          void GetResponseAsyncCallback(IAsyncResult ar)
          {
              HttpWebRequest request = (HttpWebRequest)ar.AsyncState;
-             WebResponse webResponse = request.EndGetResponse(ar);
-             
-             Stream streamReader = webResponse.GetResponseStream();
-             StreamReader sr = new StreamReader(streamReader);
-             // The whole body is passed on; the response and reader are never closed here.
-             string result=sr.ReadToEnd();
-             // An unsubscribed event is null here and throws; an exception in the callback is not
-             // caught by GetString.
-             this.DataReturnHandler(result);
+             string result = null;
+             try
+             {
+                 using (WebResponse webResponse = request.EndGetResponse(ar))
+                 using (Stream streamReader = webResponse.GetResponseStream())
+                 using (StreamReader sr = new StreamReader(streamReader))
+                 {
+                     // The whole body is passed on, and the response and reader are closed.
+                     result = sr.ReadToEnd();
+                 }
+             }
+             catch (WebException)
+             {
+                 // A network failure or an HTTP error status is passed on as null.
+             }
+             if (this.DataReturnHandler != null)
+             {
+                 this.DataReturnHandler(result);
+             }
          }
     }
 }

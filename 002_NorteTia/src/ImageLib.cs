@@ -34,14 +34,15 @@ namespace NorteTia
                 //压缩图
                 if (bHeight > bWidth)
                 {
-                    height = maxValue;
-                    // The long side becomes maxValue and the short side keeps the ratio, e.g.
-                    // 3000x2000 with maxValue 800 gives 800x533; the cast truncates.
+                    // The long side becomes maxValue, or stays as it is when it is shorter, and the
+                    // short side keeps the ratio, e.g. 3000x2000 with maxValue 800 gives 800x533;
+                    // the cast truncates.
+                    height = (int)System.Math.Min(maxValue, bHeight);
                     width = (int)(bWidth * ((float)height / (float)bHeight));
                 }
                 else
                 {
-                    width = maxValue;
+                    width = (int)System.Math.Min(maxValue, bWidth);
                     height = (int)(bHeight * ((float)width / (float)bWidth));
                 }
 
@@ -64,9 +65,9 @@ namespace NorteTia
         public byte[] StreamToBytes(Stream stream)
         {
             byte[] bytes = null;
-            // Disposing the reader also disposes the caller's stream, so the stream cannot be used
-            // after this call.
-            using (BinaryReader br = new BinaryReader((stream)))
+            // The reader leaves the caller's stream open, so the stream can be read again after
+            // this call.
+            using (BinaryReader br = new BinaryReader(stream, System.Text.Encoding.UTF8, true))
             {
                 stream.Position = 0;
                 // The stream must be seekable, and anything over int.MaxValue bytes cannot be read

@@ -17,10 +17,11 @@ namespace NorteTia
             {
                 lstItems.Add(new RSSEntity
                 {
-                    Title = p.Element("title").Value,
-                    Link = p.Element("link").Value,
-                    Description = p.Element("description").Value,
-                    pubDate = p.Element("pubDate").Value
+                    // An item may leave out any of these; a missing one is read as null.
+                    Title = (string)p.Element("title"),
+                    Link = (string)p.Element("link"),
+                    Description = (string)p.Element("description"),
+                    pubDate = (string)p.Element("pubDate")
                 });
             });
 

@@ -28,5 +28,11 @@ namespace Microsoft.Xna.Framework.Audio
         {
             return new SoundEffect();
         }
+
+        // No speaker here: the sound counts as played.
+        public bool Play()
+        {
+            return true;
+        }
     }
 }

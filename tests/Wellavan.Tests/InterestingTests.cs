@@ -34,6 +34,14 @@ namespace Wellavan.Tests
             }, "key");
         }
 
+        private void PostFour()
+        {
+            for (int i = 1; i <= 4; i++)
+            {
+                Post("标题" + i, "内容");
+            }
+        }
+
         private static void OpenInteresting(int rows)
         {
             Phone.Start();
@@ -65,6 +73,10 @@ namespace Wellavan.Tests
             Device.WaitUntil(() => Device.Find<ListBox>("lbInterestingList").Items.Count == 6);
             Assert.Equal("标题2", Phone.Items("lbInterestingList").Cast<InterestingItem>().Last().Title);
             Assert.Equal(4, Device.Get(() => Device.Find<ListBox>("lbInterestingList").SelectedIndex));
+
+            Device.Menu("返回列表");
+            Device.WaitUntil(() => Device.Find<ListBox>("lbInterestingList").Items.Count == 3);
+            Assert.Equal(new[] { "标题7", "标题6", "标题5" }, Phone.Items("lbInterestingList").Cast<InterestingItem>().Select(p => p.Title));
         }
 
         [Fact]
@@ -115,6 +127,31 @@ namespace Wellavan.Tests
         }
 
         [Fact]
+        public void AFailedSubmitKeepsTheListAndThePhotosForAnotherTry()
+        {
+            PostFour();
+            OpenInteresting(3);
+            Device.Menu("投稿");
+            Device.Type("tbxUpTitle", "重试");
+            Device.NextPhoto(Photos.Jpeg(100, 100));
+            Device.Tap("插入照片");
+            Device.WaitUntil(() => Device.Find<StackPanel>("spPicList").Children.Count == 1);
+            service.Stop();
+            Device.Tap("提交");
+            Device.WaitUntil(() => Device.Messages.Intersect(new[] { "请检查网络", "有错误发生" }).Any());
+            Assert.Equal(3, Phone.Items("lbInterestingList").Length);
+
+            service.Restart("");
+            PostFour();
+            Device.Tap("hlbMore");
+            Device.WaitUntil(() => Device.Find<ListBox>("lbInterestingList").Items.Count == 4);
+            Device.Tap("提交");
+            Device.WaitUntil(() => Device.Find<ListBox>("lbInterestingList").Items.Count == 3);
+            Assert.Equal("重试", Phone.Items("lbInterestingList").Cast<InterestingItem>().First().Title);
+            Assert.Single(service.Tools.GetInterestListForMobile(0, 1, "key")[0].IMGList);
+        }
+
+        [Fact]
         public void GivingUpClearsTheEditorAndReturnsToTheList()
         {
             OpenInteresting(0);
@@ -133,6 +170,10 @@ namespace Wellavan.Tests
         public void ACommentIsPostedAsAGuestAndListed()
         {
             string id = Post("有评论", "内容");
+            for (int i = 0; i < 20; i++)
+            {
+                service.Tools.AddComment(new Comment { InterestId = id, AuthorName = "旧", Content = "旧评论" + i }, "key");
+            }
             OpenInteresting(1);
             Device.Select("lbInterestingList", 0);
             Device.Menu("评论");
@@ -140,14 +181,23 @@ namespace Wellavan.Tests
             Device.Type("tbxCommentContent", "写得好");
             Device.Tap("hlbSubmitComment");
             Phone.WaitForMessage("评论成功");
-            Device.WaitUntil(() => Device.Find<ListBox>("lbxComment").Items.Count == 1);
+            Device.WaitUntil(() => Device.Find<ListBox>("lbxComment").Items.Cast<Comment>().FirstOrDefault()?.Content == "写得好");
+            Assert.Equal(20, Phone.Items("lbxComment").Length);
             Comment comment = (Comment)Phone.Items("lbxComment")[0];
             Assert.Equal(("写得好", "游客", id), (comment.Content, comment.AuthorName, comment.InterestId));
             Assert.Equal("", Phone.Text("tbxCommentContent"));
             Assert.True(Phone.Get<HyperlinkButton>("hlbSubmitComment").IsEnabled);
 
             Device.Tap("hlbMoreComment");
-            Device.WaitUntil(() => Device.Find<ListBox>("lbxComment").Items.Count == 0);
+            Device.WaitUntil(() => Device.Find<ListBox>("lbxComment").Items.Count == 1);
+            Assert.Equal("旧评论0", ((Comment)Phone.Items("lbxComment")[0]).Content);
+
+            service.Stop();
+            Device.Tap("hlbSubmitComment");
+            Device.WaitUntil(() => Device.Messages.Intersect(new[] { "请检查网络", "有错误发生" }).Any());
+            Assert.True(Phone.Get<HyperlinkButton>("hlbSubmitComment").IsEnabled);
+            service.Restart("");
+
             Device.Type("tbxCommentContent", "算了");
             Device.Tap("hlbSkipComment");
             Assert.Equal((1, ""), (Pivot(), Phone.Text("tbxCommentContent")));
@@ -156,11 +206,15 @@ namespace Wellavan.Tests
         [Fact]
         public void TheAppBarGoesHomeAndOpensAboutUS()
         {
-            OpenInteresting(0);
+            PostFour();
+            OpenInteresting(3);
+            Device.Tap("hlbMore");
+            Device.WaitUntil(() => Device.Find<ListBox>("lbInterestingList").Items.Count == 4);
             Device.Menu("关于");
             Device.WaitUntil(() => Device.Page is AboutUS);
             Device.Back();
             Device.WaitUntil(() => Device.Page is Interesting);
+            Device.WaitUntil(() => Device.Find<ListBox>("lbInterestingList").Items.Count == 3);
             Device.Menu("首页");
             Device.WaitUntil(() => Device.Page is MainPage);
         }

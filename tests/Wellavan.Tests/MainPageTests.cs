@@ -27,6 +27,17 @@ namespace Wellavan.Tests
             Phone.Start();
             Thread.Sleep(1500);
             Assert.Empty(Device.Get(() => Device.Messages.ToArray()));
+
+            service.Stop();
+            try
+            {
+                Phone.Start();
+                Phone.WaitForMessage("网络不可用，服务器故障");
+            }
+            finally
+            {
+                service.Restart("");
+            }
         }
 
         [Fact]

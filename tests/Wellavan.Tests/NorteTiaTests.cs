@@ -28,6 +28,7 @@ namespace Wellavan.Tests
             }
             Assert.False(files.IsFileExsit("missing.xml"));
             Assert.Null(files.ReadXML("missing.xml"));
+            Assert.False(files.IsFileExsit("missing.xml"));
             Assert.True(files.CreateFile("empty.xml"));
             Assert.Null(files.ReadXML("empty.xml"));
         }
@@ -49,17 +50,25 @@ namespace Wellavan.Tests
         {
             Stream photo = new MemoryStream(File.ReadAllBytes(Photos.Jpeg(40, 30)));
             Assert.Same(photo, new ImageLib().GetFitSizeImage(photo, 400));
+
+            // Over 20 KB, but within 400 px: compressed again at its own size.
+            Stream heavy = new MemoryStream(File.ReadAllBytes(Photos.Jpeg(300, 200)));
+            Assert.True(heavy.Length > 20 * 1024);
+            SkiaSharp.SKBitmap kept = Photos.Decode(new ImageLib().StreamToBytes(new ImageLib().GetFitSizeImage(heavy, 400)));
+            Assert.Equal((300, 200), (kept.Width, kept.Height));
         }
 
         [Fact]
         public void RSSLibReadsEachItemAndItsDate()
         {
             string feed = "<rss><channel><item><title>一</title><link>l1</link><description>d1</description><pubDate>Thu, 25 Apr 2013 09:30:00 GMT</pubDate></item>"
-                + "<item><title>二</title><link>l2</link><description>d2</description><pubDate>不是日期</pubDate></item></channel></rss>";
+                + "<item><title>二</title><link>l2</link><description>d2</description><pubDate>不是日期</pubDate></item>"
+                + "<item><title>三</title><link>l3</link></item></channel></rss>";
             var items = new RSSLib().GetAll(feed);
-            Assert.Equal(new[] { "一 l1 d1", "二 l2 d2" }, items.Select(i => i.Title + " " + i.Link + " " + i.Description));
+            Assert.Equal(new[] { "一 l1 d1", "二 l2 d2", "三 l3 " }, items.Select(i => i.Title + " " + i.Link + " " + i.Description));
             Assert.Equal(new DateTime(2013, 4, 25, 9, 30, 0, DateTimeKind.Utc).ToLocalTime(), items[0].PubDateTime);
             Assert.Equal(DateTime.MinValue, items[1].PubDateTime);
+            Assert.Equal(DateTime.MinValue, items[2].PubDateTime);
         }
     }
 }

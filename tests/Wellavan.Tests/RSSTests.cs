@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.IO.IsolatedStorage;
 using System.Linq;
 using System.Windows.Controls;
@@ -7,6 +9,7 @@ using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.Extensions.Logging;
 using NorteTia;
+using Wellavan.Controls;
 using Wellavan.Entities;
 using WindowsPhone;
 using Xunit;
@@ -116,6 +119,18 @@ namespace Wellavan.Tests
                 RSSEntity first = (RSSEntity)Phone.Items("lbxRSS")[0];
                 Assert.Equal(("第一条", "http://localhost/1", "内容一"), (first.Title, first.Link, first.Description));
                 Assert.Equal(2013, first.PubDateTime.Year);
+
+                // A feed that is not there, and an address that is no URL, are reported.
+                string[] urls = { server.Urls.First() + "/missing.xml", "localhost/feed.xml" };
+                for (int i = 0; i < urls.Length; i++)
+                {
+                    Device.Tap("btnRSS");
+                    Add(urls[i], urls[i]);
+                    Device.Select("lbxDetail", 2 + i);
+                    Device.Tap("hlbShowPage");
+                    Device.WaitUntil(() => Device.Messages.Count == i + 1);
+                }
+                Assert.Equal(new[] { "有错误发生", "有错误发生" }, Messages());
             }
             finally
             {
@@ -138,7 +153,16 @@ namespace Wellavan.Tests
             Assert.Equal(new[] { "最多可以添加5张图片" }, Messages());
             Image thumbnail = (Image)Device.Get(() => Device.Find<StackPanel>("PicList").Children[0]);
             Assert.Equal((80.0, 80.0, 400), (thumbnail.Width, thumbnail.Height, ((System.Windows.Media.Imaging.BitmapSource)thumbnail.Source).PixelWidth));
+
+            List<string> crashes = new List<string>();
+            Action<string, string> shown = (kind, text) => { if (kind == "Unhandled exception") crashes.Add(text); };
+            Device.Shown += shown;
             Device.Tap("hpbSave");
+            Device.Tap("hpbSave");
+            Device.Tap("hpClose");
+            Assert.False(Device.Get(() => Device.Elements(Device.Find<Editor>("editor")).OfType<Popup>().Single().IsOpen));
+            Device.Shown -= shown;
+            Assert.Empty(crashes);
         }
     }
 }

@@ -17,7 +17,7 @@ namespace Wellavan.Controls
             try
             {
                 // A new client is made for each load, and only the call setup is inside the try;
-                // errors in the asynchronous reply do not reach this catch.
+                // errors in the asynchronous reply come back through e.Error.
                 Jalsalix001ToolsServiceClient client = new Jalsalix001ToolsServiceClient();
                 client.CheckServerStatusCompleted += new EventHandler<CheckServerStatusCompletedEventArgs>(client_CheckServerStatusCompleted);
                 client.CheckServerStatusAsync(Global.GetKey());
@@ -31,6 +31,11 @@ namespace Wellavan.Controls
 
         void client_CheckServerStatusCompleted(object sender, CheckServerStatusCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show("网络不可用，服务器故障");
+                return;
+            }
             // An empty result means there is nothing to report; any other text from the server is
             // shown to the user as it is.
             if (e.Result != string.Empty)

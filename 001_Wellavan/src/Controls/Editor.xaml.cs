@@ -13,7 +13,12 @@ namespace Wellavan.Controls
         public Editor()
         {
             InitializeComponent();
+            picTask.Completed += picTask_Completed;
         }
+
+        // Made with the control and its handler attached in the constructor, as the phone asks of a
+        // chooser, so that a photo picked while the app was tombstoned still reaches picTask_Completed.
+        private PhotoChooserTask picTask = new PhotoChooserTask();
 
         /// <summary>
         /// Nothing shown adds to piclist; imported photos go into StreamList and PicList instead.
@@ -23,6 +28,7 @@ namespace Wellavan.Controls
 
         private void hpClose_Click(object sender, RoutedEventArgs e)
         {
+            this.PopUp.IsOpen = false;
             // Adds a new 80x80 thumbnail for each entry in piclist every time this runs.
             foreach (BitmapImage bim in piclist)
             {
@@ -49,12 +55,7 @@ namespace Wellavan.Controls
 
         private void hpbImportPictrue_Click(object sender, RoutedEventArgs e)
         {
-            var picTask = new PhotoChooserTask();
             picTask.Show();
-            // The handler is attached after Show; the chooser's result arrives later, when the app
-            // is resumed.
-            picTask.Completed += picTask_Completed;
-
         }
 
         private void picTask_Completed(object sender, PhotoResult e)
@@ -76,6 +77,8 @@ namespace Wellavan.Controls
                 if (this.PicList.Children.Count == 5)
                 {
                     MessageBox.Show("最多可以添加5张图片");
+                    str.Dispose();
+                    e.ChosenPhoto.Dispose();
                     return;
                 }
                 // The stream and the thumbnail are added together, so StreamList stays in step

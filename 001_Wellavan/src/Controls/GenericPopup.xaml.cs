@@ -208,9 +208,9 @@ namespace Wellavan.Controls
             }
             else
             {
-                // The progress bar keeps spinning here, since BindData is not called and the
-                // indicator is never reset.
+                // BindData is not called here, so the indicator is stopped after the message.
                 MessageBox.Show("输入的号码有问题");
+                Process.IsIndeterminate = false;
             }
         }
 
@@ -256,8 +256,9 @@ namespace Wellavan.Controls
             }
             else
             {
-                // As with the phone lookup, the progress indicator stays on after this message.
+                // As with the phone lookup, the progress indicator is stopped here.
                 MessageBox.Show("输入身份证格式错误");
+                Process.IsIndeterminate = false;
             }
         }
 

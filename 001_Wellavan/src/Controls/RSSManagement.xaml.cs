@@ -75,9 +75,9 @@ namespace Wellavan.Controls
         //添加订阅
         private void hlbAdd_Click(object sender, RoutedEventArgs e)
         {
-            // The raw text is checked before trimming, so input made only of spaces passes this
-            // test and is saved empty.
-            if (this.tbxInfomation1.Text == "" || tbxInfomation2.Text == "")
+            // The text is checked as it will be saved, trimmed, so input made only of spaces is
+            // refused.
+            if (this.tbxInfomation1.Text.Trim() == "" || tbxInfomation2.Text.Trim() == "")
             {
                 MessageBox.Show("请填写名称和地址");
                 return;
@@ -165,7 +165,7 @@ namespace Wellavan.Controls
             {
                 var item = (RSSListItem)this.lbxDetail.SelectedItem;
 
-                if (this.tbxInfomation1.Text == "" || tbxInfomation2.Text == "")
+                if (this.tbxInfomation1.Text.Trim() == "" || tbxInfomation2.Text.Trim() == "")
                 {
                     MessageBox.Show("请填写名称和地址");
                     return;
