@@ -18,29 +18,29 @@ namespace Wellavan
             InitializeComponent();
         }
 
-        private void Button_Click(object sender, RoutedEventArgs e)
+        private void btnStart_Click(object sender, RoutedEventArgs e)
         {
          
-                  DisEnableUI();
-                int total= GetTotalSecode();
+                  DisableUI();
+                int total= GetTotalSeconds();
 
                 if (total > 0)
                 {
                     //计时
                     Thread th = new Thread(new ParameterizedThreadStart((t) =>
                     {
-                        int total_tmp = (int)t;
+                        int totalLeft = (int)t;
                         // The loop stops only at exactly zero, so it depends on total being
                         // positive, which the check above guarantees.
                         do
                         {
                             Thread.Sleep(1000);
-                            total_tmp--;
-                            // The closure captures total_tmp, so a queued update may show a later
+                            totalLeft--;
+                            // The closure captures totalLeft, so a queued update may show a later
                             // value than the one it was queued with.
-                            this.Dispatcher.BeginInvoke(() => { this.GetFormatString(total_tmp); });
+                            this.Dispatcher.BeginInvoke(() => { this.ShowTimeLeft(totalLeft); });
                         }
-                        while (total_tmp != 0);
+                        while (totalLeft != 0);
 
                         // Re-enables the inputs only after the countdown finishes, so a second
                         // countdown can't start while one is running.
@@ -56,7 +56,7 @@ namespace Wellavan
 
         }
 
-        private void Button_Click_1(object sender, RoutedEventArgs e)
+        private void btnReset_Click(object sender, RoutedEventArgs e)
         {
             // Puts all three fields back to "00", which parses to a total of 0.
             tbxHour.Text=tbxMinute.Text=tbxSecond.Text = "00";
@@ -66,25 +66,23 @@ namespace Wellavan
 
         #region private method
 
-        private int GetTotalSecode()
+        private int GetTotalSeconds()
         {
             // Any empty or non-numeric field makes the parse throw, and that yields 0, which the
             // caller rejects.
             try
             {
-                int total = 0;
                 int hour = int.Parse(tbxHour.Text.Trim());
                 int minute = int.Parse(tbxMinute.Text.Trim());
                 int second = int.Parse(tbxSecond.Text.Trim());
                 // For example, 1 h 2 min 3 s gives 3600 + 120 + 3 = 3723 seconds.
-                total = hour * 60 * 60 + minute * 60 + second;
-                return total;
+                return hour * 60 * 60 + minute * 60 + second;
             }
             catch { return 0; }
 
         }
 
-        private void GetFormatString(int totalLeft)
+        private void ShowTimeLeft(int totalLeft)
         {
             // For 3723 seconds this gives 1 : 2 : 3; values are not zero-padded.
             int hourleft = totalLeft / 60 / 60;
@@ -105,7 +103,7 @@ namespace Wellavan
         }
 
 
-        private void DisEnableUI()
+        private void DisableUI()
         {
             this.tbxHour.IsEnabled = this.tbxMinute.IsEnabled = this.tbxSecond.IsEnabled = this.btnStart.IsEnabled = this.btnReset.IsEnabled = false;
         }
