@@ -17,27 +17,25 @@ namespace Wellavan
         {
             InitializeComponent();
         }
-        private void HyperlinkButton_Click(object sender, RoutedEventArgs e)
+        private void hlbAddContact_Click(object sender, RoutedEventArgs e)
         {
             // Each click creates a new chooser task with its own Completed handler.
-            PhoneNumberChooserTask tl = new PhoneNumberChooserTask();
-            tl.Completed += new EventHandler<PhoneNumberResult>(task_Completed);
-            tl.Show();
+            PhoneNumberChooserTask task = new PhoneNumberChooserTask();
+            task.Completed += new EventHandler<PhoneNumberResult>(task_Completed);
+            task.Show();
         }
         private void task_Completed(object sender,PhoneNumberResult e)
         {
            
             if(e.TaskResult== TaskResult.OK)
             {
-                   string contactname = e.DisplayName;
-                   string tel= e.PhoneNumber;
                    // Every OK result is appended; duplicates are not checked here.
-                   lbxContact.Items.Add(new ContactList {ContactName=contactname,PhoneNum=tel });
+                   lbxContact.Items.Add(new ContactList {ContactName=e.DisplayName,PhoneNum=e.PhoneNumber });
             }
             
         }
 
-        private void HyperlinkButton_Click_1(object sender, RoutedEventArgs e)
+        private void hlbDeleteContact_Click(object sender, RoutedEventArgs e)
         {
             // Removes only the selected contact; with nothing selected the click does nothing.
             if (lbxContact.SelectedItem != null)
@@ -47,13 +45,13 @@ namespace Wellavan
 
         }
 
-        private void appbar_button1_Click(object sender, EventArgs e)
+        private void aibSend_Click(object sender, EventArgs e)
         {
             var task = new Microsoft.Phone.Tasks.SmsComposeTask();
             string list=string.Empty;
             // Distinct compares ContactList references, so picking the same number twice adds it
             // twice; each number is followed by ';', e.g. "123;456;".
-            lbxContact.Items.Distinct().ToList().ForEach(p => { ContactList tl = (ContactList)p;list += tl.PhoneNum + ';'; });
+            lbxContact.Items.Distinct().ToList().ForEach(p => { list += ((ContactList)p).PhoneNum + ';'; });
             task.To = list;
             task.Body =this.tbxContent.Text ;
             task.Show();

@@ -398,7 +398,7 @@ namespace Wellavan
             NavigationService.GoBack();
         }
 
-        private void ApplicationBarIconButton_Click(object sender, EventArgs e)
+        private void aibAboutUS_Click(object sender, EventArgs e)
         {
             NavigationService.Navigate(new Uri("/AboutUS.xaml", UriKind.Relative));
         }
