@@ -71,13 +71,11 @@ namespace Wellavan.Controls
                 return;
             }
 
-            var result = e.Result;
-
             // The service returns raw XML text; Parse throws on malformed content, and nothing
             // catches that here.
-            var tmp = XDocument.Parse(result.XMLContent);
+            var doc = XDocument.Parse(e.Result.XMLContent);
 
-            var root = tmp.Element("xml_api_reply").Element("weather");
+            var root = doc.Element("xml_api_reply").Element("weather");
 
             // A problem_cause element means the service did not recognise the city.
             if (root.Elements("problem_cause").Count() == 0)
@@ -87,7 +85,7 @@ namespace Wellavan.Controls
                 // The first forecast_conditions element is today and the second is tomorrow; fewer
                 // than two throws.
                 var today = root.Elements("forecast_conditions").First();
-                var tomrrow = root.Elements("forecast_conditions").Skip(1).Take(1).First();
+                var tomorrow = root.Elements("forecast_conditions").Skip(1).Take(1).First();
 
                 var sbCurrent = new StringBuilder();
                 sbCurrent.AppendLine("温度： " + current.Element("temp_c").Attribute("data").Value + "摄氏度, " + current.Element("condition").Attribute("data").Value);
@@ -100,9 +98,9 @@ namespace Wellavan.Controls
                 sbToday.Append(today.Element("condition").Attribute("data").Value);
 
                 var sbTom = new StringBuilder();
-                sbTom.Append("最高：" + tomrrow.Element("high").Attribute("data").Value + "摄氏度 ");
-                sbTom.Append(" 最低：" + tomrrow.Element("low").Attribute("data").Value + "摄氏度 ");
-                sbTom.Append(tomrrow.Element("condition").Attribute("data").Value);
+                sbTom.Append("最高：" + tomorrow.Element("high").Attribute("data").Value + "摄氏度 ");
+                sbTom.Append(" 最低：" + tomorrow.Element("low").Attribute("data").Value + "摄氏度 ");
+                sbTom.Append(tomorrow.Element("condition").Attribute("data").Value);
 
                 // A new collection is assigned rather than cleared, which is why BindData must
                 // reset ItemsSource afterwards.
@@ -279,14 +277,12 @@ namespace Wellavan.Controls
                 return;
             }
             // The IP lookup returns a single string, shown as one row.
-            var result = e.Result;
-
             list = new ObservableCollection<ShowItem>();
 
             list.Add(new ShowItem()
             {
                 TypeName = "所在地: ",
-                DetailInfo = result
+                DetailInfo = e.Result
             });
 
             BindData();
@@ -357,7 +353,7 @@ namespace Wellavan.Controls
             // The progress bar starts before the call and is stopped by BindData or by the error
             // branches in the completed handlers.
             this.Process.IsIndeterminate = true;
-            string tmp = this.tbxInfomation.Text.Trim();
+            string input = this.tbxInfomation.Text.Trim();
             // The catch only covers failures thrown while starting a request; errors in the reply
             // come back through e.Error.
             try
@@ -365,16 +361,16 @@ namespace Wellavan.Controls
                 switch (check)
                 {
                     case CheckType.ID:
-                        client.GetIDInformationAsync(tmp, Key);
+                        client.GetIDInformationAsync(input, Key);
                         break;
                     case CheckType.IP:
-                        client.GetIPInfoAsync(tmp, Key);
+                        client.GetIPInfoAsync(input, Key);
                         break;
                     case CheckType.Phone:
-                        client.GetPhonePositionAsync(tmp, Key);
+                        client.GetPhonePositionAsync(input, Key);
                         break;
                     case CheckType.Weather:
-                        client.GetWeatherAsync(tmp, Key);
+                        client.GetWeatherAsync(input, Key);
                         break;
                     default:
                         break;
