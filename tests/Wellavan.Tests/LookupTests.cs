@@ -10,11 +10,6 @@ namespace Wellavan.Tests
     [Collection("Phone")]
     public class LookupTests
     {
-        public LookupTests(Service service)
-        {
-            service.Restart("");
-        }
-
         // Opens the lookup from MainPage, sends the text and waits for rows or a message.
         private static ShowItem[] Lookup(string button, string text)
         {

@@ -19,11 +19,6 @@ namespace Wellavan.Tests
     [Collection("Phone")]
     public class RSSTests
     {
-        public RSSTests(Service service)
-        {
-            service.Restart("");
-        }
-
         // A new phone: no Profile\RSS.xml yet; then the app, with RSSManagement open.
         private static void FirstLaunch()
         {
