@@ -58,7 +58,6 @@ namespace Wellavan
                 }
                 return;
             }
-            var lists = e.Result;
             var listitems = new ObservableCollection<InterestingItem>();
             // Only page 0 starts a fresh collection; later pages append to the one already bound,
             // so the ItemsSource must still hold an ObservableCollection of InterestingItem or the
@@ -69,7 +68,7 @@ namespace Wellavan
                 // is skipped and a new collection is built.
                 listitems = (ObservableCollection<InterestingItem>)lbInterestingList.ItemsSource;
             }
-            lists.ToList().ForEach(p =>
+            e.Result.ToList().ForEach(p =>
             {
                 listitems.Add(new InterestingItem(p, true));
             });
@@ -125,8 +124,7 @@ namespace Wellavan
                 }
                 return;
             }
-            var lists = e.Result;
-            lbxComment.ItemsSource = lists;
+            lbxComment.ItemsSource = e.Result;
         }
         void pvtList_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {

@@ -118,9 +118,9 @@ namespace Wellavan.Controls
                     // Entries are matched by name and URL, not by position; with duplicates only
                     // the first match is removed. If nothing matches, indexing the empty list
                     // throws.
-                    var tmp = doc.Element("RSSList").Elements("RSS").Where(p => p.Element("Name").Value == item.RSSName && p.Element("URL").Value == item.RSSUrl).Take(1).ToList()[0];
+                    var node = doc.Element("RSSList").Elements("RSS").Where(p => p.Element("Name").Value == item.RSSName && p.Element("URL").Value == item.RSSUrl).Take(1).ToList()[0];
 
-                    tmp.Remove();
+                    node.Remove();
                     new FileManager().SaveXML(this.ProfilePath, doc);
                     this.ReloadList();
                 }
@@ -183,10 +183,10 @@ namespace Wellavan.Controls
 
                 // The selected item is found again in a fresh read of the file, so the edit is
                 // written to the current document.
-                var tmp = doc.Element("RSSList").Elements("RSS").Where(p => p.Element("Name").Value == item.RSSName && p.Element("URL").Value == item.RSSUrl).Take(1).ToList()[0];
+                var node = doc.Element("RSSList").Elements("RSS").Where(p => p.Element("Name").Value == item.RSSName && p.Element("URL").Value == item.RSSUrl).Take(1).ToList()[0];
 
-                tmp.Element("Name").Value = this.tbxInfomation1.Text.Trim();
-                tmp.Element("URL").Value = this.tbxInfomation2.Text.Trim();
+                node.Element("Name").Value = this.tbxInfomation1.Text.Trim();
+                node.Element("URL").Value = this.tbxInfomation2.Text.Trim();
                 new FileManager().SaveXML(this.ProfilePath, doc);
                 this.ReloadList();
             }
