@@ -57,7 +57,7 @@ namespace Wellavan
         {
             // A new phone has no RSS list yet: write the default one for RSSManagement to read.
             FileManager file = new FileManager();
-            if (!file.IsFileExsit("Profile\\RSS.xml"))
+            if (!file.IsFileExist("Profile\\RSS.xml"))
             {
                 file.CreateDir("Profile");
                 file.SaveXML("Profile\\RSS.xml", XDocument.Parse(Global.GetFile("RSS")));

@@ -148,7 +148,7 @@ namespace NorteTia
         /// </summary>
         /// <param name="FileName">文件名</param>
         /// <returns></returns>
-        public bool IsFileExsit(string FileName)
+        public bool IsFileExist(string FileName)
         {
             try
             {

@@ -16,7 +16,7 @@ namespace NorteTia
         {
             // The result is either this new stream or the caller's own stream, so callers must not
             // assume a copy and should dispose whichever they get.
-            Stream imgss = new MemoryStream();
+            Stream resized = new MemoryStream();
 
             int height = 0;
             int width = 0;
@@ -50,9 +50,9 @@ namespace NorteTia
                 // beginning.
                 stream.Position = 0;
                 WriteableBitmap wb = PictureDecoder.DecodeJpeg(stream, width, height);
-                wb.SaveJpeg(imgss, width, height, 0, 100);
+                wb.SaveJpeg(resized, width, height, 0, 100);
                 // The returned stream's position is left wherever SaveJpeg stopped writing.
-                return imgss;
+                return resized;
             }
             return stream;
         }

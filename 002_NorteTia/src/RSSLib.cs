@@ -43,7 +43,7 @@ namespace NorteTia
         {
             get
             {
-                DateTime result=DateTime.MinValue;;
+                DateTime result=DateTime.MinValue;
                 // TryParse uses the current culture and does not follow the RSS date format; on
                 // failure DateTime.MinValue is returned.
                 if (DateTime.TryParse(this.pubDate, out result))

@@ -17,7 +17,7 @@ namespace Wellavan.Tests
             Assert.True(files.SaveXML("test.xml", XDocument.Parse("<a><b>很长的一段内容</b></a>")));
             Assert.True(files.SaveXML("test.xml", XDocument.Parse("<a/>")));
             Assert.Equal("<a />", files.ReadXML("test.xml").ToString());
-            Assert.True(files.IsFileExsit("test.xml"));
+            Assert.True(files.IsFileExist("test.xml"));
 
             using (IsolatedStorageFile store = IsolatedStorageFile.GetUserStoreForApplication())
             {
@@ -26,9 +26,9 @@ namespace Wellavan.Tests
                     store.DeleteFile("missing.xml");
                 }
             }
-            Assert.False(files.IsFileExsit("missing.xml"));
+            Assert.False(files.IsFileExist("missing.xml"));
             Assert.Null(files.ReadXML("missing.xml"));
-            Assert.False(files.IsFileExsit("missing.xml"));
+            Assert.False(files.IsFileExist("missing.xml"));
             Assert.True(files.CreateFile("empty.xml"));
             Assert.Null(files.ReadXML("empty.xml"));
         }
