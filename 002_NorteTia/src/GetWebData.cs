@@ -32,8 +32,8 @@ namespace NorteTia
              try
              {
                  using (WebResponse webResponse = request.EndGetResponse(ar))
-                 using (Stream streamReader = webResponse.GetResponseStream())
-                 using (StreamReader sr = new StreamReader(streamReader))
+                 using (Stream responseStream = webResponse.GetResponseStream())
+                 using (StreamReader sr = new StreamReader(responseStream))
                  {
                      // The whole body is passed on, and the response and reader are closed.
                      result = sr.ReadToEnd();
